@@ -1,0 +1,4 @@
+public class Contance
+{
+    public static int width;
+}
