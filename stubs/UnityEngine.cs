@@ -33,7 +33,7 @@ namespace UnityEngine
     {
         private readonly List<Component> components = new List<Component>();
 
-        // Then calls Awake and Start, as the engine does on the first frame.
+        // Adds the component, then calls its Awake and Start as the engine does.
         public T AddComponent<T>() where T : Component, new()
         {
             T component = new T();
