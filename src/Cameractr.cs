@@ -47,7 +47,7 @@ public class Cameractr : MonoBehaviour
         {
             // 2.06 must be tested before the h >= 2 catch-all, which would otherwise give it 4.71.
             if (h == 2.06f)
-                GetComponent<Camera>().orthographicSize = 9.19f;
+                GetComponent<Camera>().orthographicSize = 4.6f;
             else if (h == 2.17f || h == 2.16f)
             {
                 // A board width of 9 gets a wider view than other widths.

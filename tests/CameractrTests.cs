@@ -21,7 +21,7 @@ public class CameractrTests
         Assert.Equal(3.7f, Begin(1080, 1920, 8).orthographicSize);
         Assert.Equal(4.71f, Begin(1080, 2340, 9).orthographicSize);
         Assert.Equal(4.3f, Begin(1080, 2340, 8).orthographicSize);
-        Assert.Equal(9.19f, Begin(1080, 2220, 8).orthographicSize);
+        Assert.Equal(4.6f, Begin(1080, 2220, 8).orthographicSize);
     }
 
     [Fact]
