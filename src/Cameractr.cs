@@ -22,7 +22,7 @@ public class Cameractr : MonoBehaviour
 
     public void EnableCamera(bool enable)
     {
-        float h = (float)System.Math.Round((float)Screen.height / (float)Screen.width, 2);
+        float h = (float)System.Math.Round((float)Screen.height / Screen.width, 2);
        
         if (enable)
         {
@@ -72,7 +72,7 @@ public class Cameractr : MonoBehaviour
 
     public float TileManHInh()
     {
-        float h = (float)System.Math.Round((float)Screen.height / (float)Screen.width, 2);//1.50 1.67 1.78 1.33 2.06 2.17
+        float h = (float)System.Math.Round((float)Screen.height / Screen.width, 2);//1.50 1.67 1.78 1.33 2.06 2.17
         return h;
     }
 }
