@@ -72,7 +72,6 @@ public class Cameractr : MonoBehaviour
 
     public float TileManHInh()
     {
-        float h = (float)System.Math.Round((float)Screen.height / Screen.width, 2);//1.50 1.67 1.78 1.33 2.06 2.17
-        return h;
+        return (float)System.Math.Round((float)Screen.height / Screen.width, 2);//1.50 1.67 1.78 1.33 2.06 2.17
     }
 }
