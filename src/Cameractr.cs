@@ -22,7 +22,7 @@ public class Cameractr : MonoBehaviour
 
     public void EnableCamera(bool enable)
     {
-        float h = (float)System.Math.Round((float)Screen.height / Screen.width, 2);
+        float h = TileManHInh();
        
         if (enable)
         {
